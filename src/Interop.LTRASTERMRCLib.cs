@@ -691,7 +691,6 @@ MRCSegmentTypeConstants SegType);
     /// <summary>
     /// Delegate for receiving events
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _LEADRasterMrcEvents_EnumSegmentsEventHandler([System.Runtime.InteropServices.In()]
 int nSegId, [System.Runtime.InteropServices.In()]
