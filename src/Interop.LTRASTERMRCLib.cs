@@ -52,6 +52,50 @@ namespace LTRASTERMRCLib {
     }
 
     /// <summary>
+    /// This is the subscribing code behind _LEADRasterMrcEvents_Event. The runtime builds it with
+    /// the component object; each handler added gets its own sink, advised on the component's
+    /// connection point, and removing the handler disconnects that sink with its cookie.
+    /// </summary>
+    internal sealed class _LEADRasterMrcEvents_EventProvider : _LEADRasterMrcEvents_Event {
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private System.Collections.Generic.List<_LEADRasterMrcEvents_SinkHelper> m_aEventSinkHelpers;
+
+        /// <param name="pointContainer">The component object, which is its own connection point container.</param>
+        internal _LEADRasterMrcEvents_EventProvider(object pointContainer) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pointContainer));
+            this.m_aEventSinkHelpers = new System.Collections.Generic.List<_LEADRasterMrcEvents_SinkHelper>();
+        }
+
+        public event _LEADRasterMrcEvents_EnumSegmentsEventHandler EnumSegments {
+            add {
+                // The connection point is looked up once, on the first subscription.
+                if ((this.m_ConnectionPoint == null)) {
+                    System.Guid eventsGuid = typeof(_LEADRasterMrcEvents).GUID;
+                    this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out this.m_ConnectionPoint);
+                }
+                _LEADRasterMrcEvents_SinkHelper sinkHelper = new _LEADRasterMrcEvents_SinkHelper();
+                sinkHelper.m_EnumSegmentsDelegate = value;
+                this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
+            }
+            remove {
+                for (int i = 0; (i < this.m_aEventSinkHelpers.Count); i++) {
+                    _LEADRasterMrcEvents_SinkHelper sinkHelper = this.m_aEventSinkHelpers[i];
+                    if ((sinkHelper.m_EnumSegmentsDelegate == value)) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        this.m_aEventSinkHelpers.RemoveAt(i);
+                        return;
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
     /// These are the modes for merging segments. The values 0 to 2 are passed to the native
     /// component as plain integers, so reordering or renumbering them changes what the component
     /// receives.
@@ -291,7 +335,7 @@ int lFlags);
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("LTRASTERMRCLib._LEADRasterMrcEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("00140850-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public class LEADRasterMrcClass : ILEADRasterMrc, LEADRasterMrc, _LEADRasterMrcEvents_Event {
+    public class LEADRasterMrcClass : ILEADRasterMrc, LEADRasterMrc {
 
         /// <returns>short</returns>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -712,9 +756,13 @@ MRCSegmentTypeConstants SegType);
     }
 
     /// <summary>
-    /// This event interface declares no members, so nothing is subscribed through it. Segment
-    /// events reach managed code only through a sink such as _LEADRasterMrcEvents_SinkHelper.
+    /// A caller subscribes to the component's segment events through this interface, casting the
+    /// component to it. _LEADRasterMrcEvents_EventProvider connects one
+    /// _LEADRasterMrcEvents_SinkHelper per handler.
     /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_LEADRasterMrcEvents), typeof(_LEADRasterMrcEvents_EventProvider))]
     public interface _LEADRasterMrcEvents_Event {
+
+        event _LEADRasterMrcEvents_EnumSegmentsEventHandler EnumSegments;
     }
 }
