@@ -750,7 +750,7 @@ MRCSegmentTypeConstants SegType);
     /// </summary>
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(LEADRasterMrcClass))]
-    [System.Runtime.InteropServices.GuidAttribute("00140851-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [System.Runtime.InteropServices.GuidAttribute("00140852-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface LEADRasterMrc : ILEADRasterMrc {
     }
