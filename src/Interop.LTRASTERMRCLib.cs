@@ -115,7 +115,7 @@ namespace LTRASTERMRCLib {
     /// <summary>
     /// ILEADRasterMrc Interface
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00140852-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ILEADRasterMrc {
@@ -330,7 +330,7 @@ int lFlags);
     /// <summary>
     /// LEADRasterMrcClass Class
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("LTRASTERMRCLib._LEADRasterMrcEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("00140850-B1BA-11CE-ABC6-F5B2E79D9E3F")]
@@ -708,7 +708,7 @@ int lFlags);
     /// <summary>
     /// _LEADRasterMrcEvents Interface
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("00140853-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -748,7 +748,7 @@ MRCSegmentTypeConstants SegType);
     /// Because of the CoClass attribute, `new LEADRasterMrc()` in C# creates a LEADRasterMrcClass
     /// instance, even though LEADRasterMrc is declared as an interface.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(LEADRasterMrcClass))]
     [System.Runtime.InteropServices.GuidAttribute("00140852-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
